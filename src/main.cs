@@ -360,7 +360,7 @@ namespace note
                     // gives MainDriver "C:" and INIPath "C:\EasyNote". Each fixed drive assigns
                     // the same value.
                     _fullPath = System.Environment.GetFolderPath(Environment.SpecialFolder.System).ToString();
-                    MainDriver = _fullPath.Substring(0, _fullPath.IndexOf(@"\")); //D:，所在目录的盘符
+                    MainDriver = _fullPath.Split('\\')[0]; //D:，所在目录的盘符
                     INIPath = MainDriver + "\\" + "EasyNote";
                 }
                 // FullPath is also the export target, so it is reset here to the default note

@@ -455,8 +455,8 @@ namespace note
         #endregion
         #region 7、写文件
         /// <summary>
-        /// FileMode.Create truncates any previous contents. WriteLine adds a line break, so the
-        /// saved text always ends with a newline, and null writes just that newline.
+        /// FileMode.Create truncates any previous contents. The text is written as it is, so the
+        /// next start loads back exactly what was saved; null writes just a newline.
         /// </summary>
         private void writeText(string contextText, string _FullPath)
         {
@@ -465,7 +465,7 @@ namespace note
             //若不为空
             if (contextText != null)
             {
-                aWrite.WriteLine(contextText);
+                aWrite.Write(contextText);
             }
             else
             {
@@ -498,8 +498,8 @@ namespace note
         {
             //便签内容始终保存到默认便签文件，不受导出路径影响
             string notePath = INIPath + "\\" + ININame + ".txt";
-            // Whitespace-only text counts as empty, so the file gets only a newline and the flag
-            // value "0" is used.
+            // Whitespace-only text counts as empty, so the file is emptied and the flag value "0"
+            // is used.
             if (string.IsNullOrWhiteSpace(Rtxt_Content.Text))
             {
                 writeText("", notePath);

@@ -19,7 +19,7 @@ namespace EasyNote.Tests
             Ui.NewFolder();
             List<string> asked = new List<string>();
 
-            using (main form = Ui.Start("Yes", asked))
+            using (main form = Ui.Start(asked, "Yes"))
             {
                 RichTextBox box = Ui.Get<RichTextBox>(form, "Rtxt_Content");
                 Assert.Equal(new System.Drawing.Size(300, 400), form.Size);
@@ -34,7 +34,7 @@ namespace EasyNote.Tests
             }
 
             asked.Clear();
-            using (main again = Ui.Start("Yes", asked))
+            using (main again = Ui.Start(asked, "Yes"))
             {
                 Assert.Empty(asked);
             }

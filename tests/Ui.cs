@@ -27,11 +27,11 @@ namespace EasyNote.Tests
             return dir;
         }
 
-        /// <summary>Shows a new form and runs its load timer; any question is answered with the given button.</summary>
-        public static main Start(string button, List<string> seen)
+        /// <summary>Shows a new form and runs its load timer; each message box is answered with the first of these buttons it has.</summary>
+        public static main Start(List<string> seen, params string[] buttons)
         {
             main form = new main();
-            seen.AddRange(Answer(Press(button), () =>
+            seen.AddRange(Answer(Press(buttons), () =>
             {
                 form.Show();
                 Timer load = Get<Timer>(form, "FormLoad_timer");
@@ -45,7 +45,7 @@ namespace EasyNote.Tests
 
         public static main Start()
         {
-            return Start("No", new List<string>());
+            return Start(new List<string>(), "No");
         }
 
         /// <summary>Runs act while each dialog that opens is handed to user; gives the message box texts seen.</summary>
@@ -77,10 +77,10 @@ namespace EasyNote.Tests
             return seen;
         }
 
-        /// <summary>Clicks the dialog's button with this text.</summary>
-        public static Action<Form> Press(string text)
+        /// <summary>Clicks the first of the dialog's buttons whose text is one of these.</summary>
+        public static Action<Form> Press(params string[] texts)
         {
-            return dialog => Controls<Button>(dialog).First(b => b.Text == text).PerformClick();
+            return dialog => Controls<Button>(dialog).First(b => texts.Contains(b.Text)).PerformClick();
         }
 
         public static IEnumerable<T> Controls<T>(Control parent)

@@ -185,10 +185,12 @@ namespace note
             }
             catch (Exception ex)
             {
-                while (TryTimers <= 10)
+                //未满10次则再试一次，第10次仍失败才提示
+                if (TryTimers < 10)
                 {
-                    OutNote();
                     TryTimers ++;
+                    OutNote();
+                    return;
                 }
                 MessageBox.Show("我们已经尝试10次为您保存，但均失败，失败原因：" + ex.Message + "建议您改变要保存的文件格式或稍后重试", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -638,8 +640,8 @@ namespace note
                 // For "C:\a\b.note.rtf": FileName is "b.note.rtf", FilePath is "C:\a" and Postfix
                 // is "rtf". The match is case-sensitive, so "RTF" takes the default branch. A name
                 // without a dot makes Postfix the whole file name.
-                FileName = FullPath.Substring(FullPath.LastIndexOf("\\") + 1);       //获取文件保存类型加后缀名
-                FilePath = FullPath.Substring(0, FullPath.LastIndexOf("\\"));        //获取目录
+                FileName = Path.GetFileName(FullPath);       //获取文件保存类型加后缀名
+                FilePath = Path.GetDirectoryName(FullPath);        //获取目录
                 Postfix = FileName.Substring(FileName.LastIndexOf(".") + 1);         //获取文件后缀名    //保存文件格式后缀名，为全局静态变量使用
                 switch (Postfix)
                 {
@@ -654,6 +656,7 @@ namespace note
 
                     default://除了rtf 对应格式外，都属于不支持的类型
                             //默认调用txt方式，但是无样式
+                        TryTimers = 1;//每次导出重新计数
                         OutNote();
                         break;
                 }

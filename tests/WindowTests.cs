@@ -39,6 +39,20 @@ namespace EasyNote.Tests
             Assert.True(form.IsDisposed);
         }
 
+        // J7 click-through on, J8 click-through off: the extended style goes through user32 (stubs/ here).
+        [Fact]
+        public void ClickThroughSetsAndClearsTheLayeredStyle()
+        {
+            Ui.NewFolder();
+            using (main form = Ui.Start())
+            {
+                Ui.Click(form, "CanMouseHit_ToolStripMenuItem_Click");
+                Assert.Equal(0x80020u, Ui.Call(form, "GetWindowLong", form.Handle, -20));
+                Ui.Click(form, "Notify_contpass_CMSI_Click");
+                Assert.Equal(0x20u, Ui.Call(form, "GetWindowLong", form.Handle, -20));
+            }
+        }
+
         // J8: the tray's settings item and a double click on the icon say they are not done yet.
         [Fact]
         public void TraySettingsAndDoubleClickShowTheirMessage()

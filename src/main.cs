@@ -104,7 +104,7 @@ namespace note
             path = Application.ExecutablePath.ToLower();
             //取文件名
             name = Path.GetFileName(path);
-            regPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\" + name;
+            regPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
         }
         #endregion
         #region 从开机自启动中移除
@@ -117,9 +117,9 @@ namespace note
             //取文件名
             string name = Path.GetFileName(path);
 
-            string regPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\" + name;
-            RegistryKey RKey = Registry.LocalMachine.OpenSubKey(regPath, true);
-            if (RKey != null)
+            string regPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
+            RegistryKey RKey = Registry.LocalMachine.OpenSubKey(regPath);
+            if (RKey != null && RKey.GetValue(name) != null)
             {
                 try
                 {
@@ -143,11 +143,12 @@ namespace note
             string path;
             //注册表路径
             string regPath;
-            // This is the same key path that SetAutoStart creates. When it is absent, the user is
-            // asked on every start until it exists.
+            // SetAutoStart writes the value named after the exe under this Run key. When the value
+            // is absent, the user is asked on every start until it exists. Reading needs no
+            // administrator rights.
             GetRegKey(out name, out path, out regPath);
-            RegistryKey RKey = Registry.LocalMachine.OpenSubKey(regPath, true);
-            if (RKey == null)
+            RegistryKey RKey = Registry.LocalMachine.OpenSubKey(regPath);
+            if (RKey == null || RKey.GetValue(name) == null)
             {
                 DialogResult ret = MessageBox.Show("您还没有把我设置成开机启动哦，现在要设置下吗？", "亲", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (ret == DialogResult.Yes)
@@ -211,7 +212,7 @@ namespace note
         public void DisPenetrate()
         {
             uint intExTemp = GetWindowLong(this.Handle, GWL_EXSTYLE);      //加入透明显示，还有一种LWA_COLORKEY、这种方式是指将某个颜色设置为透明
-            SetWindowLong(this.Handle, GWL_EXSTYLE, WS_EX_TRANSPARENT);//取消鼠标穿透
+            SetWindowLong(this.Handle, GWL_EXSTYLE, intExTemp & ~(uint)WS_EX_TRANSPARENT);//取消鼠标穿透
             SetLayeredWindowAttributes(this.Handle, 0, 100, LWA_ALPHA);
         }
         #endregion
@@ -275,11 +276,11 @@ namespace note
              *               针对unknow情况，提示，文件可能被用户删除，但得知便签还存在，且为其重新创建并赋值为“空”
              */
 
-            if (!IsDicAndFileExists(@"D:\EasyNote", "EasyNoteID") && !IsDicAndFileExists(INIPath, ININame))
+            if (!IsDicAndFileExists(INIPath, "EasyNoteID") && !IsDicAndFileExists(INIPath, ININame))
             {
                 //data
                 //1、存储文本
-                IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "0");
+                IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "0");
                 //2、存储便签内容
                 IsDicAndFileExistsCreate(INIPath, ININame, "");
                 // On first run both files are created empty, and nothing is loaded.
@@ -287,7 +288,7 @@ namespace note
             }
             else
             {
-                if (IsDicAndFileExists(@"D:\EasyNote", "EasyNoteID") && IsDicAndFileExists(INIPath, ININame))
+                if (IsDicAndFileExists(INIPath, "EasyNoteID") && IsDicAndFileExists(INIPath, ININame))
                 {
                     //获得文件全称
                     var notepath = INIPath + "\\" + ININame + ".txt";
@@ -299,18 +300,18 @@ namespace note
                         // text straight back to the note file and updates the EasyNoteID flag.
                         Rtxt_Content.Text = readText_outstr;
                         //1、存储文本
-                        IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "1");
+                        IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "1");
                     }
                     else
                     {
-                        IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "0");
+                        IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "0");
 
                     }
                 }
                 else
                 {
                     //针对状况三【文本文件或文本目录一方存在】情况
-                    if (IsDicAndFileExists(INIPath, ININame) || IsDicAndFileExists(@"D:\EasyNote", "EasyNoteID"))
+                    if (IsDicAndFileExists(INIPath, ININame) || IsDicAndFileExists(INIPath, "EasyNoteID"))
                     {
                         if (IsDicAndFileExists(INIPath, ININame))
                         {
@@ -320,15 +321,15 @@ namespace note
                             {
                                 Rtxt_Content.Text = readText(notepath);
                                 //1、存储文本
-                                IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "1");
+                                IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "1");
                             }
                             else
                             {
                                 //1、存储文本
-                                IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "0");
+                                IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "0");
                             }
                         }
-                        else if (IsDicAndFileExists(@"D:\EasyNote", "EasyNoteID"))
+                        else if (IsDicAndFileExists(INIPath, "EasyNoteID"))
                         {
                             //存储于短地址下的文件被删除，给予用户异常信息提示
                             MessageBox.Show("抱歉，由于本地文件被删除，便签读取失败，请检查本地路径" + INIPath + "下是否存在" + ININame + ".txt文件，如果不存在,则您的便签内容已经丢失，对此为您带来的不便还请谅解，或者您可以联系作者(author@mail.example)以尽快解决此问题.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -339,7 +340,7 @@ namespace note
                         else
                         {
                             //1、存储文本
-                            IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "0");
+                            IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "0");
                             //2、存储便签内容
                             IsDicAndFileExistsCreate(INIPath, ININame, "");
                         }
@@ -485,6 +486,7 @@ namespace note
             FileStream aFile = new FileStream(Path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             StreamReader sr = new StreamReader(aFile);
             string allStr = sr.ReadToEnd().ToString();
+            sr.Close();
             return allStr;
         }
         #endregion
@@ -506,13 +508,13 @@ namespace note
             {
                 writeText("", notePath);
                 //存储于磁盘中的记录文件进行赋值
-                IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "0");
+                IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "0");
             }
             else
             {
                 writeText(Rtxt_Content.Text, notePath);
                 //存储于磁盘中的记录文件进行赋值
-                IsDicAndFileExistsCreate(@"D:\EasyNote", "EasyNoteID", "1");
+                IsDicAndFileExistsCreate(INIPath, "EasyNoteID", "1");
             }
         }
         #endregion
@@ -570,10 +572,10 @@ namespace note
             this.Rtxt_Content.Paste();
         }
         #endregion
-        #region 右键菜单-剪切
+        #region 右键菜单-删除
         private void TSMI_Delete_Click(object sender, EventArgs e)
         {
-            this.Rtxt_Content.Cut();
+            this.Rtxt_Content.SelectedText = "";
         }
         #endregion
         #region 右键菜单-全选
@@ -739,7 +741,7 @@ namespace note
         #region 启/禁用便签锁定
         private void TSMI_IsLock_Click(object sender, EventArgs e)
         {
-            // Toggles the lock; while it is on, WndProc discards all messages.
+            // Toggles the lock; while it is on, WndProc neither drags nor resizes the window.
             if (IsLock != true)
             {
                 IsLock = true;
@@ -799,10 +801,11 @@ namespace note
         #region [消息、系统级API事件]
         protected override void WndProc(ref Message m)//修改窗口逻辑WndPro的方法
         {
-            // While IsLock is true, every message to the form returns here without reaching
-            // base.WndProc. That includes hit-testing and dragging.
+            // While IsLock is true, every message gets only the default handling of base.WndProc,
+            // so the window still paints and closes but is not dragged or resized.
             if (IsLock == true) //偏执锁定启用后，不再执行后续操作，因此消息事件也不会进行追踪记录
             {
+                base.WndProc(ref m);
                 return;
             }
             switch (m.Msg)
@@ -814,11 +817,12 @@ namespace note
                     // interior keeps the default.
                     base.WndProc(ref m);
                     // LParam packs the cursor's screen position: the low 16 bits are X and the
-                    // high 16 bits are Y. For example, 0x00C80064 gives X = 100 and Y = 200.
+                    // high 16 bits are Y, each signed, so a monitor left of or above the primary one
+                    // gives a negative value. For example, 0x00C80064 gives X = 100 and Y = 200.
                     // PointToClient then turns it into form coordinates so it can be compared with
                     // the 5-pixel border.
-                    Point vPoint = new Point((int)m.LParam & 0xFFFF,
-                        (int)m.LParam >> 16 & 0xFFFF);
+                    Point vPoint = new Point((short)((int)m.LParam & 0xFFFF),
+                        (short)((int)m.LParam >> 16 & 0xFFFF));
                     vPoint = PointToClient(vPoint);
                     // Corners are tested before plain edges, so a point within 5 px of two edges
                     // resizes diagonally. With a 300x400 client area, (298, 398) becomes

@@ -9,13 +9,13 @@ namespace EasyNote.Tests
 {
     public class StartTests
     {
-        // J1: the window opens to its full size and asks once for the auto-start key.
+        // J1: the window opens to its full size and asks once for the auto-start value in Run.
         [Fact]
         public void StartGrowsTheWindowAndAsksForAutoStartOnce()
         {
             string exe = Application.ExecutablePath.ToLower();
-            string regPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\" + Path.GetFileName(exe);
-            Registry.LocalMachine.DeleteSubKeyTree(regPath, false);
+            string regPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
+            Registry.LocalMachine.CreateSubKey(regPath).DeleteValue(Path.GetFileName(exe), false);
             Ui.NewFolder();
             List<string> asked = new List<string>();
 
@@ -24,7 +24,7 @@ namespace EasyNote.Tests
                 RichTextBox box = Ui.Get<RichTextBox>(form, "Rtxt_Content");
                 Assert.Equal(new System.Drawing.Size(300, 400), form.Size);
                 Assert.Equal(new System.Drawing.Rectangle(2, 36, 296, 362), box.Bounds);
-                Assert.True(File.Exists(@"D:\EasyNote\EasyNoteID.txt"));
+                Assert.True(File.Exists(@"\EasyNote\EasyNoteID.txt"));
                 Assert.True(File.Exists(@"\EasyNote\EasyNote.txt"));
             }
             Assert.Single(asked);

@@ -49,7 +49,7 @@ namespace EasyNote.Tests
                 Ui.Click(form, "CanMouseHit_ToolStripMenuItem_Click");
                 Assert.Equal(0x80020u, Ui.Call(form, "GetWindowLong", form.Handle, -20));
                 Ui.Click(form, "Notify_contpass_CMSI_Click");
-                Assert.Equal(0x20u, Ui.Call(form, "GetWindowLong", form.Handle, -20));
+                Assert.Equal(0x80000u, Ui.Call(form, "GetWindowLong", form.Handle, -20));
             }
         }
 
@@ -70,13 +70,15 @@ namespace EasyNote.Tests
             }
         }
 
-        // J9: the 5-pixel border resizes, the rest keeps the default hit test; the lock drops messages.
+        // J9: the 5-pixel border resizes, the rest keeps the default hit test; while locked only
+        // the default handling runs, so nothing resizes and the window still closes.
         [Fact]
         public void HitTestResizesFromTheBorderUnlessLocked()
         {
             Ui.NewFolder();
             using (main form = Ui.Start())
             {
+                int[] resize = { 10, 11, 12, 13, 14, 15, 16, 17 };
                 Func<int, int, int> hitTest = (x, y) =>
                 {
                     Point screen = form.PointToScreen(new Point(x, y));
@@ -86,12 +88,14 @@ namespace EasyNote.Tests
                 };
                 Assert.Equal(17, hitTest(298, 398));
                 Assert.Equal(15, hitTest(150, 398));
-                Assert.DoesNotContain(hitTest(150, 200), new[] { 10, 11, 12, 13, 14, 15, 16, 17 });
+                Assert.DoesNotContain(hitTest(150, 200), resize);
 
                 Ui.Click(form, "TSMI_IsLock_Click");
                 try
                 {
-                    Assert.Equal(0, hitTest(298, 398));
+                    Assert.DoesNotContain(hitTest(298, 398), resize);
+                    form.Close();
+                    Assert.True(form.IsDisposed);
                 }
                 finally
                 {

@@ -59,7 +59,7 @@ namespace note
             this.Notify_contpass_CMSI = new System.Windows.Forms.ToolStripMenuItem();
             this.Notify_outtext_CMSI = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStNotify_setting_CMSIripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Notify_setting_CMSI = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripSeparator();
             this.Notify_exitapp_CMSI = new System.Windows.Forms.ToolStripMenuItem();
             this.Form_ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -299,7 +299,7 @@ namespace note
             this.Notify_outtext_CMSI,
             this.TSMI_TopMost,
             this.toolStripMenuItem5,
-            this.toolStNotify_setting_CMSIripMenuItem8,
+            this.Notify_setting_CMSI,
             this.toolStripMenuItem9,
             this.Notify_exitapp_CMSI});
             this.notify_contextMenuStrip.Name = "contextMenuStrip1";
@@ -324,12 +324,12 @@ namespace note
             this.toolStripMenuItem5.Name = "toolStripMenuItem5";
             this.toolStripMenuItem5.Size = new System.Drawing.Size(193, 6);
             // 
-            // toolStNotify_setting_CMSIripMenuItem8
+            // Notify_setting_CMSI
             // 
-            this.toolStNotify_setting_CMSIripMenuItem8.Name = "toolStNotify_setting_CMSIripMenuItem8";
-            this.toolStNotify_setting_CMSIripMenuItem8.Size = new System.Drawing.Size(196, 24);
-            this.toolStNotify_setting_CMSIripMenuItem8.Text = "更改设置";
-            this.toolStNotify_setting_CMSIripMenuItem8.Click += new System.EventHandler(this.toolStNotify_setting_CMSIripMenuItem8_Click);
+            this.Notify_setting_CMSI.Name = "Notify_setting_CMSI";
+            this.Notify_setting_CMSI.Size = new System.Drawing.Size(196, 24);
+            this.Notify_setting_CMSI.Text = "更改设置";
+            this.Notify_setting_CMSI.Click += new System.EventHandler(this.Notify_setting_CMSI_Click);
             // 
             // toolStripMenuItem9
             // 
@@ -581,7 +581,7 @@ namespace note
         private System.Windows.Forms.ToolStripMenuItem Notify_contpass_CMSI;
         private System.Windows.Forms.ToolStripMenuItem Notify_outtext_CMSI;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
-        private System.Windows.Forms.ToolStripMenuItem toolStNotify_setting_CMSIripMenuItem8;
+        private System.Windows.Forms.ToolStripMenuItem Notify_setting_CMSI;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem9;
         private System.Windows.Forms.ToolStripMenuItem Notify_exitapp_CMSI;
         private System.Windows.Forms.ContextMenuStrip Form_ContextMenuStrip;

@@ -793,7 +793,7 @@ namespace note
             Application.Exit();
         }
 
-        private void toolStNotify_setting_CMSIripMenuItem8_Click(object sender, EventArgs e)
+        private void Notify_setting_CMSI_Click(object sender, EventArgs e)
         {
             MessageBox.Show("当前操作无功能，请提醒作者开发", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

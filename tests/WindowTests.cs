@@ -62,7 +62,7 @@ namespace EasyNote.Tests
             {
                 List<string> seen = Ui.Answer(Ui.Press("OK"), () =>
                 {
-                    Ui.Click(form, "toolStNotify_setting_CMSIripMenuItem8_Click");
+                    Ui.Click(form, "Notify_setting_CMSI_Click");
                     Ui.Call(form, "notifyIcon1_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
                 });
                 Assert.Equal(2, seen.Count);

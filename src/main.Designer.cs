@@ -41,7 +41,7 @@ namespace note
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.TSMI_SelectAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripSeparator();
-            this.TMSI_FontColor = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_FontColor = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_Font = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripSeparator();
             this.TSMI_BGColor = new System.Windows.Forms.ToolStripMenuItem();
@@ -117,7 +117,7 @@ namespace note
             this.toolStripMenuItem1,
             this.TSMI_SelectAll,
             this.toolStripMenuItem6,
-            this.TMSI_FontColor,
+            this.TSMI_FontColor,
             this.TSMI_Font,
             this.toolStripMenuItem7,
             this.TSMI_BGColor,
@@ -202,14 +202,14 @@ namespace note
             this.toolStripMenuItem6.Name = "toolStripMenuItem6";
             this.toolStripMenuItem6.Size = new System.Drawing.Size(215, 6);
             // 
-            // TMSI_FontColor
+            // TSMI_FontColor
             // 
-            this.TMSI_FontColor.Name = "TMSI_FontColor";
-            this.TMSI_FontColor.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) 
+            this.TSMI_FontColor.Name = "TSMI_FontColor";
+            this.TSMI_FontColor.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) 
             | System.Windows.Forms.Keys.C)));
-            this.TMSI_FontColor.Size = new System.Drawing.Size(218, 24);
-            this.TMSI_FontColor.Text = "颜色(&U)";
-            this.TMSI_FontColor.Click += new System.EventHandler(this.TMSI_FontColor_Click);
+            this.TSMI_FontColor.Size = new System.Drawing.Size(218, 24);
+            this.TSMI_FontColor.Text = "颜色(&U)";
+            this.TSMI_FontColor.Click += new System.EventHandler(this.TSMI_FontColor_Click);
             // 
             // TSMI_Font
             // 
@@ -565,7 +565,7 @@ namespace note
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem TSMI_SelectAll;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem6;
-        private System.Windows.Forms.ToolStripMenuItem TMSI_FontColor;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_FontColor;
         private System.Windows.Forms.ToolStripMenuItem TSMI_Font;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem7;
         private System.Windows.Forms.ToolStripMenuItem TSMI_BGColor;

@@ -585,7 +585,7 @@ namespace note
         }
         #endregion
         #region 字体颜色
-        private void TMSI_FontColor_Click(object sender, EventArgs e)
+        private void TSMI_FontColor_Click(object sender, EventArgs e)
         {
             if (this.Rtxt_ColorDialog.ShowDialog() == DialogResult.OK)
             {

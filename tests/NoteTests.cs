@@ -105,7 +105,7 @@ namespace EasyNote.Tests
                 box.AppendText("red word");
                 box.Select(0, 3);
                 colors.Color = Color.Red;
-                Ui.Answer(Ui.Press("OK"), () => Ui.Click(form, "TMSI_FontColor_Click"));
+                Ui.Answer(Ui.Press("OK"), () => Ui.Click(form, "TSMI_FontColor_Click"));
                 Assert.Equal(Color.Red.ToArgb(), box.SelectionColor.ToArgb());
 
                 Ui.Get<FontDialog>(form, "Rtxt_FontDialog").Font = new Font(FontFamily.GenericSerif, 20F);

@@ -357,12 +357,12 @@ namespace note
             foreach (System.IO.DriveInfo drive in System.IO.DriveInfo.GetDrives())
             {
                 //判断是否为固定驱动器
-                if (drive.DriveType.ToString() == "Fixed")
+                if (drive.DriveType == DriveType.Fixed)
                 {
                     // Only the drive part of the system folder is kept. "C:\Windows\system32"
                     // gives MainDriver "C:" and INIPath "C:\EasyNote". Each fixed drive assigns
                     // the same value.
-                    _fullPath = System.Environment.GetFolderPath(Environment.SpecialFolder.System).ToString();
+                    _fullPath = System.Environment.GetFolderPath(Environment.SpecialFolder.System);
                     MainDriver = _fullPath.Split('\\')[0]; //D:，所在目录的盘符
                     INIPath = MainDriver + "\\" + "EasyNote";
                 }
@@ -485,7 +485,7 @@ namespace note
             // writing.
             FileStream aFile = new FileStream(Path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             StreamReader sr = new StreamReader(aFile);
-            string allStr = sr.ReadToEnd().ToString();
+            string allStr = sr.ReadToEnd();
             sr.Close();
             return allStr;
         }
@@ -638,7 +638,7 @@ namespace note
             SaveNoteDialog.RestoreDirectory = true;
             if (SaveNoteDialog.ShowDialog() == DialogResult.OK)
             {
-                FullPath = SaveNoteDialog.FileName.ToString(); //获取文件保存路径     //保存文件路径，共全局静态变量使用
+                FullPath = SaveNoteDialog.FileName; //获取文件保存路径     //保存文件路径，共全局静态变量使用
                 // For "C:\a\b.note.rtf": FileName is "b.note.rtf", FilePath is "C:\a" and Postfix
                 // is "rtf". The match is case-sensitive, so "RTF" takes the default branch. A name
                 // without a dot makes Postfix the whole file name.

@@ -30,7 +30,7 @@ namespace EasyNote.Tests
             return Ui.Answer(SaveAs(path), () => Ui.Click(form, "TSMI_OutText_Click"));
         }
 
-        // J6: .rtf keeps the styles, other names get the plain text.
+        // .rtf keeps the styles, other names get the plain text.
         [Fact]
         public void ExportWritesRtfWithStylesAndOtherNamesAsText()
         {
@@ -56,7 +56,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J6: an empty note is not exported.
+        // An empty note is not exported.
         [Fact]
         public void EmptyNoteIsNotExported()
         {
@@ -69,7 +69,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J6: a file that cannot be written is tried ten times, then one failure message shows.
+        // A file that cannot be written is tried ten times, then one failure message shows.
         [Fact]
         public void UnwritableFileEndsWithOneFailureMessage()
         {

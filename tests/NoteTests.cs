@@ -11,7 +11,7 @@ namespace EasyNote.Tests
     {
         const string NoteFile = @"\EasyNote\EasyNote.txt";
 
-        // J2: each change is saved at once and comes back unchanged, start after start.
+        // Each change is saved at once and comes back unchanged, start after start.
         [Fact]
         public void NoteIsSavedAndLoadedBackUnchanged()
         {
@@ -32,7 +32,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J2: whitespace alone counts as an empty note.
+        // Whitespace alone counts as an empty note.
         [Fact]
         public void WhitespaceOnlyNoteIsSavedEmpty()
         {
@@ -44,7 +44,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J2: the flag file without the note file means the note was lost.
+        // The flag file without the note file means the note was lost.
         [Fact]
         public void LostNoteIsReportedAndRemade()
         {
@@ -59,7 +59,7 @@ namespace EasyNote.Tests
             Assert.Equal("", File.ReadAllText(NoteFile));
         }
 
-        // J3: the edit menu works on the note box.
+        // The edit menu works on the note box.
         [Fact]
         public void EditMenuUndoesCutsCopiesPastesDeletesAndSelects()
         {
@@ -93,7 +93,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J4: colour of the selection, font of the note and background of the box, each through its dialog.
+        // Colour of the selection, font of the note and background of the box, each through its dialog.
         [Fact]
         public void FormatMenuAppliesWhatTheDialogsGive()
         {
@@ -118,7 +118,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J5: Done takes the caret out of the note.
+        // Done takes the caret out of the note.
         [Fact]
         public void DoneMovesFocusAwayFromTheNote()
         {

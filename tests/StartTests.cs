@@ -9,7 +9,7 @@ namespace EasyNote.Tests
 {
     public class StartTests
     {
-        // J1: the window opens to its full size and asks once for the auto-start value in Run.
+        // The window opens to its full size and asks once for the auto-start value in Run.
         [Fact]
         public void StartGrowsTheWindowAndAsksForAutoStartOnce()
         {

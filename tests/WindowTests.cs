@@ -9,7 +9,7 @@ namespace EasyNote.Tests
 {
     public class WindowTests
     {
-        // J7: the window menu on the blue strip.
+        // The window menu on the blue strip.
         [Fact]
         public void WindowMenuSetsTransparencyColourLockTopMostAndExits()
         {
@@ -39,7 +39,7 @@ namespace EasyNote.Tests
             Assert.True(form.IsDisposed);
         }
 
-        // J7 click-through on, J8 click-through off: the extended style goes through user32 (stubs/ here).
+        // Click-through on and off: the extended style goes through user32 (stubs/ here).
         [Fact]
         public void ClickThroughSetsAndClearsTheLayeredStyle()
         {
@@ -53,7 +53,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J8: the tray's settings item and a double click on the icon say they are not done yet.
+        // The tray's settings item and a double click on the icon say they are not done yet.
         [Fact]
         public void TraySettingsAndDoubleClickShowTheirMessage()
         {
@@ -70,7 +70,7 @@ namespace EasyNote.Tests
             }
         }
 
-        // J9: the 5-pixel border resizes, the rest keeps the default hit test; while locked only
+        // The 5-pixel border resizes, the rest keeps the default hit test; while locked only
         // the default handling runs, so nothing resizes and the window still closes.
         [Fact]
         public void HitTestResizesFromTheBorderUnlessLocked()
